@@ -617,5 +617,658 @@ namespace ShopOnline.Models
 			return ((int)(execResult.ReturnValue));
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Applications")]
+	public partial class aspnet_Application
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ApplicationId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SentMails")]
+	public partial class SentMail
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int SendmailId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Membership")]
+	public partial class aspnet_Membership
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Paths")]
+	public partial class aspnet_Path
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid PathId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_PersonalizationAllUsers")]
+	public partial class aspnet_PersonalizationAllUser
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid PathId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_PersonalizationPerUser")]
+	public partial class aspnet_PersonalizationPerUser
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid Id { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Profile")]
+	public partial class aspnet_Profile
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Roles")]
+	public partial class aspnet_Role
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid RoleId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_SchemaVersions")]
+	public partial class aspnet_SchemaVersion
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(128) NOT NULL")]
+		public string Feature { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(128)")]
+		public string CompatibleSchemaVersion { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_Users")]
+	public partial class aspnet_User
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_UsersInRoles")]
+	public partial class aspnet_UsersInRole
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid RoleId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.aspnet_WebEvent_Events")]
+	public partial class aspnet_WebEvent_Event
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Char(32) NOT NULL")]
+		public string EventId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.AttachCatelogies")]
+	public partial class AttachCatelogy
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int AttachCatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.AttachFiles")]
+	public partial class AttachFile
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int AttachId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Descrirption { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string FilePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> AttachCatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Carts")]
+	public partial class Cart
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int RecordId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CartId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Count { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> DateCreate { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Catelogies")]
+	public partial class Catelogy
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int CatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(500)")]
+		public string CatelogyName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(500)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(MAX)")]
+		public string Body { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(500)")]
+		public string Url { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(500)")]
+		public string ImagePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Curent { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> EnableModifyChirldren { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> FartherId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Contacts")]
+	public partial class Contact
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int ContactId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string CompanyName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Abbrev { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Address { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string Phone { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string Fax { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string Email { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string Website { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Counts")]
+	public partial class Count
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int Id { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="BigInt")]
+		public System.Nullable<long> Visited { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.OrderDetails")]
+	public partial class OrderDetail
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int OrderDetailId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> OrderId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Quantity { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> UnitPrice { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Orders")]
+	public partial class Order
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int OrderId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> OrderDate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string FirstName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string LastName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Address { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Phone { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Email { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> Total { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PictureCatelogies")]
+	public partial class PictureCatelogy
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int PictureCatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string ImagePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Curent { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Pictures")]
+	public partial class Picture
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int PictureId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Body { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string ImagePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string Url { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> PictureCatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Curent { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Presses")]
+	public partial class Press
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int PressId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Body { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string ImagePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Viewcount { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Date")]
+		public System.Nullable<System.DateTime> DateCreate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string UserCreate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Curent { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CatelogyId { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ProductCatelogies")]
+	public partial class ProductCatelogy
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int CatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string CatelogyName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Logo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Products")]
+	public partial class Product
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string ProductName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Information { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> UnitPrice { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> UnitInStock { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> UnitsOnOrder { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string QuatityPerUnits { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Image { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> ShowAdvert { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductCatelogyId { get; set; }
+	}
+	
+	public partial class AttachCatelogies_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> AttachCatelogyId { get; set; }
+	}
+	
+	public partial class AttachFiles_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> AttachId { get; set; }
+	}
+	
+	public partial class Carts_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> RecordId { get; set; }
+	}
+	
+	public partial class Carts_getResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int RecordId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CartId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Count { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> DateCreate { get; set; }
+	}
+	
+	public partial class Carts_getallResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int RecordId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CartId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Count { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> DateCreate { get; set; }
+	}
+	
+	public partial class Contacts_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ContactId { get; set; }
+	}
+	
+	public partial class Counts_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Id { get; set; }
+	}
+	
+	public partial class OrderDetail_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> OrderDetailId { get; set; }
+	}
+	
+	public partial class OrderDetail_getResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int OrderDetailId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> OrderId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Quantity { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> UnitPrice { get; set; }
+	}
+	
+	public partial class OrderDetail_getallResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int OrderDetailId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> OrderId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Quantity { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> UnitPrice { get; set; }
+	}
+	
+	public partial class Orders_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> OrderId { get; set; }
+	}
+	
+	public partial class Orders_getResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int OrderId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> OrderDate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string FirstName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string LastName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Address { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Phone { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Email { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> Total { get; set; }
+	}
+	
+	public partial class Orders_getallResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int OrderId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> OrderDate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string FirstName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string LastName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Address { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Phone { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Email { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> Total { get; set; }
+	}
+	
+	public partial class PictureCatelogys_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> PictureCatelogyId { get; set; }
+	}
+	
+	public partial class Pictures_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> PictureId { get; set; }
+	}
+	
+	public partial class Presses_getResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int PressId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Body { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string ImagePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Viewcount { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Date")]
+		public System.Nullable<System.DateTime> DateCreate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string UserCreate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Curent { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CatelogyId { get; set; }
+	}
+	
+	public partial class Presses_getallResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int PressId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Title { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Body { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string ImagePath { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Viewcount { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Date")]
+		public System.Nullable<System.DateTime> DateCreate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(200)")]
+		public string UserCreate { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Curent { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CatelogyId { get; set; }
+	}
+	
+	public partial class ProductCatelogy_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> CatelogyId { get; set; }
+	}
+	
+	public partial class ProductCatelogy_getResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int CatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string CatelogyName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Logo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+	}
+	
+	public partial class ProductCatelogy_getallResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int CatelogyId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string CatelogyName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Logo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+	}
+	
+	public partial class Products_addResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductId { get; set; }
+	}
+	
+	public partial class Products_getResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string ProductName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Information { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> UnitPrice { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> UnitInStock { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> UnitsOnOrder { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string QuatityPerUnits { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Image { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> ShowAdvert { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductCatelogyId { get; set; }
+	}
+	
+	public partial class Products_getallResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL")]
+		public int ProductId { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string ProductName { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Description { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(MAX)")]
+		public string Information { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Money")]
+		public System.Nullable<decimal> UnitPrice { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> UnitInStock { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> UnitsOnOrder { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string QuatityPerUnits { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string Image { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Piority { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> Show { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
+		public System.Nullable<bool> ShowAdvert { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ProductCatelogyId { get; set; }
+	}
 }
 #pragma warning restore 1591
