@@ -198,4 +198,76 @@ CREATE TABLE aspnet_WebEvent_Events (
 
 DELIMITER //
 
+-- Catalogue: product categories, products, site categories
+
+CREATE PROCEDURE ProductCatelogy_add(p_CatelogyName VARCHAR(500), p_Description LONGTEXT, p_Logo VARCHAR(500), p_Piority INT, p_Show BOOLEAN)
+BEGIN
+  INSERT INTO ProductCatelogies (CatelogyName, Description, Logo, Piority, `Show`) VALUES (p_CatelogyName, p_Description, p_Logo, p_Piority, p_Show);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS CatelogyId;
+END //
+
+CREATE PROCEDURE ProductCatelogy_delete(p_CatelogyId INT)
+BEGIN
+  DELETE FROM ProductCatelogies WHERE CatelogyId = p_CatelogyId;
+END //
+
+CREATE PROCEDURE ProductCatelogy_get(p_CatelogyId INT)
+BEGIN
+  SELECT * FROM ProductCatelogies WHERE CatelogyId = p_CatelogyId;
+END //
+
+CREATE PROCEDURE ProductCatelogy_getall()
+BEGIN
+  SELECT * FROM ProductCatelogies ORDER BY CatelogyId;
+END //
+
+CREATE PROCEDURE ProductCatelogy_update(p_CatelogyId INT, p_CatelogyName VARCHAR(500), p_Description LONGTEXT, p_Logo VARCHAR(500), p_Piority INT, p_Show BOOLEAN)
+BEGIN
+  UPDATE ProductCatelogies SET CatelogyName = p_CatelogyName, Description = p_Description, Logo = p_Logo, Piority = p_Piority, `Show` = p_Show
+    WHERE CatelogyId = p_CatelogyId;
+END //
+
+CREATE PROCEDURE Products_add(p_ProductName VARCHAR(500), p_Description LONGTEXT, p_Information LONGTEXT, p_UnitPrice DECIMAL(19,4), p_UnitInStock INT, p_UnitsOnOrder INT, p_QuatityPerUnits VARCHAR(500), p_Image VARCHAR(500), p_Piority INT, p_Show BOOLEAN, p_ShowAdvert BOOLEAN, p_ProductCatelogyId INT)
+BEGIN
+  INSERT INTO Products (ProductName, Description, Information, UnitPrice, UnitInStock, UnitsOnOrder, QuatityPerUnits, Image, Piority, `Show`, ShowAdvert, ProductCatelogyId) VALUES (p_ProductName, p_Description, p_Information, p_UnitPrice, p_UnitInStock, p_UnitsOnOrder, p_QuatityPerUnits, p_Image, p_Piority, p_Show, p_ShowAdvert, p_ProductCatelogyId);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS ProductId;
+END //
+
+CREATE PROCEDURE Products_delete(p_ProductId INT)
+BEGIN
+  DELETE FROM Products WHERE ProductId = p_ProductId;
+END //
+
+CREATE PROCEDURE Products_get(p_ProductId INT)
+BEGIN
+  SELECT * FROM Products WHERE ProductId = p_ProductId;
+END //
+
+CREATE PROCEDURE Products_getall()
+BEGIN
+  SELECT * FROM Products ORDER BY ProductId;
+END //
+
+CREATE PROCEDURE Products_update(p_ProductId INT, p_ProductName VARCHAR(500), p_Description LONGTEXT, p_Information LONGTEXT, p_UnitPrice DECIMAL(19,4), p_UnitInStock INT, p_UnitsOnOrder INT, p_QuatityPerUnits VARCHAR(500), p_Image VARCHAR(500), p_Piority INT, p_Show BOOLEAN, p_ShowAdvert BOOLEAN, p_ProductCatelogyId INT)
+BEGIN
+  UPDATE Products SET ProductName = p_ProductName, Description = p_Description, Information = p_Information, UnitPrice = p_UnitPrice, UnitInStock = p_UnitInStock, UnitsOnOrder = p_UnitsOnOrder, QuatityPerUnits = p_QuatityPerUnits, Image = p_Image, Piority = p_Piority, `Show` = p_Show, ShowAdvert = p_ShowAdvert, ProductCatelogyId = p_ProductCatelogyId
+    WHERE ProductId = p_ProductId;
+END //
+
+CREATE PROCEDURE Catelogies_add(p_CatelogyName VARCHAR(500), p_Description VARCHAR(500), p_Body LONGTEXT, p_Piority INT, p_Url VARCHAR(500), p_ImagePath VARCHAR(500), p_Curent BOOLEAN, p_Show BOOLEAN, p_EnableModifyChirldren BOOLEAN, p_FartherId INT)
+BEGIN
+  INSERT INTO Catelogies (CatelogyName, Description, Body, Piority, Url, ImagePath, Curent, `Show`, EnableModifyChirldren, FartherId) VALUES (p_CatelogyName, p_Description, p_Body, p_Piority, p_Url, p_ImagePath, p_Curent, p_Show, p_EnableModifyChirldren, p_FartherId);
+END //
+
+CREATE PROCEDURE Catelogies_update(p_CatelogyId INT, p_CatelogyName VARCHAR(500), p_Description VARCHAR(500), p_Body LONGTEXT, p_Piority INT, p_Url VARCHAR(500), p_ImagePath VARCHAR(500), p_Curent BOOLEAN, p_Show BOOLEAN, p_EnableModifyChirldren BOOLEAN, p_FartherId INT)
+BEGIN
+  UPDATE Catelogies SET CatelogyName = p_CatelogyName, Description = p_Description, Body = p_Body, Piority = p_Piority, Url = p_Url, ImagePath = p_ImagePath, Curent = p_Curent, `Show` = p_Show, EnableModifyChirldren = p_EnableModifyChirldren, FartherId = p_FartherId
+    WHERE CatelogyId = p_CatelogyId;
+END //
+
+CREATE PROCEDURE InsertCatelogy(p_CatelogyName VARCHAR(200), p_Description VARCHAR(200), p_Body VARCHAR(200), p_Piority INT, p_Url VARCHAR(200), p_ImagePath VARCHAR(200), p_Curent BOOLEAN, p_Show BOOLEAN, p_EnableModifyChirldren BOOLEAN, p_FartherId INT)
+BEGIN
+  INSERT INTO Catelogies (CatelogyName, Description, Body, Piority, Url, ImagePath, Curent, `Show`, EnableModifyChirldren, FartherId) VALUES (p_CatelogyName, p_Description, p_Body, p_Piority, p_Url, p_ImagePath, p_Curent, p_Show, p_EnableModifyChirldren, p_FartherId);
+END //
+
 DELIMITER ;
