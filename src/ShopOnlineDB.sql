@@ -270,4 +270,87 @@ BEGIN
   INSERT INTO Catelogies (CatelogyName, Description, Body, Piority, Url, ImagePath, Curent, `Show`, EnableModifyChirldren, FartherId) VALUES (p_CatelogyName, p_Description, p_Body, p_Piority, p_Url, p_ImagePath, p_Curent, p_Show, p_EnableModifyChirldren, p_FartherId);
 END //
 
+-- Carts and orders
+
+CREATE PROCEDURE Carts_add(p_CartId INT, p_ProductId INT, p_Count INT, p_DateCreate DATETIME)
+BEGIN
+  INSERT INTO Carts (CartId, ProductId, Count, DateCreate) VALUES (p_CartId, p_ProductId, p_Count, p_DateCreate);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS RecordId;
+END //
+
+CREATE PROCEDURE Carts_delete(p_RecordId INT)
+BEGIN
+  DELETE FROM Carts WHERE RecordId = p_RecordId;
+END //
+
+CREATE PROCEDURE Carts_get(p_RecordId INT)
+BEGIN
+  SELECT * FROM Carts WHERE RecordId = p_RecordId;
+END //
+
+CREATE PROCEDURE Carts_getall()
+BEGIN
+  SELECT * FROM Carts ORDER BY RecordId;
+END //
+
+CREATE PROCEDURE Carts_update(p_RecordId INT, p_CartId INT, p_ProductId INT, p_Count INT, p_DateCreate DATETIME)
+BEGIN
+  UPDATE Carts SET CartId = p_CartId, ProductId = p_ProductId, Count = p_Count, DateCreate = p_DateCreate
+    WHERE RecordId = p_RecordId;
+END //
+
+CREATE PROCEDURE Orders_add(p_OrderDate DATETIME, p_FirstName VARCHAR(500), p_LastName VARCHAR(500), p_Address VARCHAR(500), p_Phone VARCHAR(500), p_Email VARCHAR(500), p_Total DECIMAL(19,4))
+BEGIN
+  INSERT INTO Orders (OrderDate, FirstName, LastName, Address, Phone, Email, Total) VALUES (p_OrderDate, p_FirstName, p_LastName, p_Address, p_Phone, p_Email, p_Total);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS OrderId;
+END //
+
+CREATE PROCEDURE Orders_delete(p_OrderId INT)
+BEGIN
+  DELETE FROM Orders WHERE OrderId = p_OrderId;
+END //
+
+CREATE PROCEDURE Orders_get(p_OrderId INT)
+BEGIN
+  SELECT * FROM Orders WHERE OrderId = p_OrderId;
+END //
+
+CREATE PROCEDURE Orders_getall()
+BEGIN
+  SELECT * FROM Orders ORDER BY OrderId;
+END //
+
+CREATE PROCEDURE Orders_update(p_OrderId INT, p_OrderDate DATETIME, p_FirstName VARCHAR(500), p_LastName VARCHAR(500), p_Address VARCHAR(500), p_Phone VARCHAR(500), p_Email VARCHAR(500), p_Total DECIMAL(19,4))
+BEGIN
+  UPDATE Orders SET OrderDate = p_OrderDate, FirstName = p_FirstName, LastName = p_LastName, Address = p_Address, Phone = p_Phone, Email = p_Email, Total = p_Total
+    WHERE OrderId = p_OrderId;
+END //
+
+CREATE PROCEDURE OrderDetail_add(p_OrderId INT, p_ProductId INT, p_Quantity INT, p_UnitPrice DECIMAL(19,4))
+BEGIN
+  INSERT INTO OrderDetails (OrderId, ProductId, Quantity, UnitPrice) VALUES (p_OrderId, p_ProductId, p_Quantity, p_UnitPrice);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS OrderDetailId;
+END //
+
+CREATE PROCEDURE OrderDetail_delete(p_OrderDetailId INT)
+BEGIN
+  DELETE FROM OrderDetails WHERE OrderDetailId = p_OrderDetailId;
+END //
+
+CREATE PROCEDURE OrderDetail_get(p_OrderDetailId INT)
+BEGIN
+  SELECT * FROM OrderDetails WHERE OrderDetailId = p_OrderDetailId;
+END //
+
+CREATE PROCEDURE OrderDetail_getall()
+BEGIN
+  SELECT * FROM OrderDetails ORDER BY OrderDetailId;
+END //
+
+CREATE PROCEDURE OrderDetail_update(p_OrderDetailId INT, p_OrderId INT, p_ProductId INT, p_Quantity INT, p_UnitPrice DECIMAL(19,4))
+BEGIN
+  UPDATE OrderDetails SET OrderId = p_OrderId, ProductId = p_ProductId, Quantity = p_Quantity, UnitPrice = p_UnitPrice
+    WHERE OrderDetailId = p_OrderDetailId;
+END //
+
 DELIMITER ;
