@@ -353,4 +353,108 @@ BEGIN
     WHERE OrderDetailId = p_OrderDetailId;
 END //
 
+-- Content: press articles, pictures, attachments
+
+CREATE PROCEDURE Press_add(p_Title LONGTEXT, p_Description LONGTEXT, p_Body LONGTEXT, p_ImagePath VARCHAR(200), p_Viewcount INT, p_DateCreate DATE, p_Piority INT, p_UserCreate VARCHAR(200), p_Show BOOLEAN, p_Curent BOOLEAN, p_CatelogyId INT)
+BEGIN
+  INSERT INTO Presses (Title, Description, Body, ImagePath, Viewcount, DateCreate, Piority, UserCreate, `Show`, Curent, CatelogyId) VALUES (p_Title, p_Description, p_Body, p_ImagePath, p_Viewcount, p_DateCreate, p_Piority, p_UserCreate, p_Show, p_Curent, p_CatelogyId);
+END //
+
+CREATE PROCEDURE Press_update(p_PressId INT, p_Title LONGTEXT, p_Description LONGTEXT, p_Body LONGTEXT, p_ImagePath VARCHAR(200), p_Viewcount INT, p_DateCreate DATE, p_Piority INT, p_UserCreate VARCHAR(200), p_Show BOOLEAN, p_Curent BOOLEAN, p_CatelogyId INT)
+BEGIN
+  UPDATE Presses SET Title = p_Title, Description = p_Description, Body = p_Body, ImagePath = p_ImagePath, Viewcount = p_Viewcount, DateCreate = p_DateCreate, Piority = p_Piority, UserCreate = p_UserCreate, `Show` = p_Show, Curent = p_Curent, CatelogyId = p_CatelogyId
+    WHERE PressId = p_PressId;
+END //
+
+CREATE PROCEDURE Presses_delete(p_PressId INT)
+BEGIN
+  DELETE FROM Presses WHERE PressId = p_PressId;
+END //
+
+CREATE PROCEDURE Presses_get(p_PressId INT)
+BEGIN
+  SELECT * FROM Presses WHERE PressId = p_PressId;
+END //
+
+CREATE PROCEDURE Presses_getall()
+BEGIN
+  SELECT * FROM Presses ORDER BY PressId;
+END //
+
+CREATE PROCEDURE Presses_getpaged(p_WhereClause VARCHAR(4000), p_OrderBy VARCHAR(2000), p_PageIndex INT, p_PageSize INT)
+BEGIN
+  PREPARE page FROM CONCAT('SELECT * FROM Presses WHERE ', IF(COALESCE(p_WhereClause, '') = '', 'TRUE', p_WhereClause),
+    ' ORDER BY ', IF(COALESCE(p_OrderBy, '') = '', 'PressId', p_OrderBy), ' LIMIT ? OFFSET ?');
+  EXECUTE page USING p_PageSize, p_PageIndex * p_PageSize;
+  DEALLOCATE PREPARE page;
+END //
+
+CREATE PROCEDURE PictureCatelogys_add(p_Title LONGTEXT, p_Description LONGTEXT, p_ImagePath VARCHAR(200), p_Show BOOLEAN, p_Curent BOOLEAN)
+BEGIN
+  INSERT INTO PictureCatelogies (Title, Description, ImagePath, `Show`, Curent) VALUES (p_Title, p_Description, p_ImagePath, p_Show, p_Curent);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS PictureCatelogyId;
+END //
+
+CREATE PROCEDURE PictureCatelogys_delete(p_PictureCatelogyId INT)
+BEGIN
+  DELETE FROM PictureCatelogies WHERE PictureCatelogyId = p_PictureCatelogyId;
+END //
+
+CREATE PROCEDURE PictureCatelogys_update(p_PictureCatelogyId INT, p_Title LONGTEXT, p_Description LONGTEXT, p_ImagePath VARCHAR(200), p_Show BOOLEAN, p_Curent BOOLEAN)
+BEGIN
+  UPDATE PictureCatelogies SET Title = p_Title, Description = p_Description, ImagePath = p_ImagePath, `Show` = p_Show, Curent = p_Curent
+    WHERE PictureCatelogyId = p_PictureCatelogyId;
+END //
+
+CREATE PROCEDURE Pictures_add(p_Title LONGTEXT, p_Description LONGTEXT, p_Body LONGTEXT, p_ImagePath VARCHAR(200), p_Url VARCHAR(200), p_PictureCatelogyId INT, p_Show BOOLEAN, p_Curent BOOLEAN)
+BEGIN
+  INSERT INTO Pictures (Title, Description, Body, ImagePath, Url, PictureCatelogyId, `Show`, Curent) VALUES (p_Title, p_Description, p_Body, p_ImagePath, p_Url, p_PictureCatelogyId, p_Show, p_Curent);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS PictureId;
+END //
+
+CREATE PROCEDURE Pictures_delete(p_PictureId INT)
+BEGIN
+  DELETE FROM Pictures WHERE PictureId = p_PictureId;
+END //
+
+CREATE PROCEDURE Pictures_update(p_PictureId INT, p_Title LONGTEXT, p_Description LONGTEXT, p_Body LONGTEXT, p_ImagePath VARCHAR(200), p_Url VARCHAR(200), p_PictureCatelogyId INT, p_Show BOOLEAN, p_Curent BOOLEAN)
+BEGIN
+  UPDATE Pictures SET Title = p_Title, Description = p_Description, Body = p_Body, ImagePath = p_ImagePath, Url = p_Url, PictureCatelogyId = p_PictureCatelogyId, `Show` = p_Show, Curent = p_Curent
+    WHERE PictureId = p_PictureId;
+END //
+
+CREATE PROCEDURE AttachCatelogies_add(p_Title LONGTEXT, p_Description LONGTEXT, p_Show BOOLEAN)
+BEGIN
+  INSERT INTO AttachCatelogies (Title, Description, `Show`) VALUES (p_Title, p_Description, p_Show);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS AttachCatelogyId;
+END //
+
+CREATE PROCEDURE AttachCatelogies_delete(p_AttachCatelogyId INT)
+BEGIN
+  DELETE FROM AttachCatelogies WHERE AttachCatelogyId = p_AttachCatelogyId;
+END //
+
+CREATE PROCEDURE AttachCatelogies_update(p_AttachCatelogyId INT, p_Title LONGTEXT, p_Description LONGTEXT, p_Show BOOLEAN)
+BEGIN
+  UPDATE AttachCatelogies SET Title = p_Title, Description = p_Description, `Show` = p_Show
+    WHERE AttachCatelogyId = p_AttachCatelogyId;
+END //
+
+CREATE PROCEDURE AttachFiles_add(p_Title LONGTEXT, p_Descrirption LONGTEXT, p_FilePath VARCHAR(200), p_AttachCatelogyId INT, p_Show BOOLEAN)
+BEGIN
+  INSERT INTO AttachFiles (Title, Descrirption, FilePath, AttachCatelogyId, `Show`) VALUES (p_Title, p_Descrirption, p_FilePath, p_AttachCatelogyId, p_Show);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS AttachId;
+END //
+
+CREATE PROCEDURE AttachFiles_delete(p_AttachId INT)
+BEGIN
+  DELETE FROM AttachFiles WHERE AttachId = p_AttachId;
+END //
+
+CREATE PROCEDURE AttachFiles_update(p_AttachId INT, p_Title LONGTEXT, p_Descrirption LONGTEXT, p_FilePath VARCHAR(200), p_AttachCatelogyId INT, p_Show BOOLEAN)
+BEGIN
+  UPDATE AttachFiles SET Title = p_Title, Descrirption = p_Descrirption, FilePath = p_FilePath, AttachCatelogyId = p_AttachCatelogyId, `Show` = p_Show
+    WHERE AttachId = p_AttachId;
+END //
+
 DELIMITER ;
