@@ -457,4 +457,45 @@ BEGIN
     WHERE AttachId = p_AttachId;
 END //
 
+-- Contacts, visit counter, sent mails
+
+CREATE PROCEDURE Contacts_add(p_CompanyName LONGTEXT, p_Abbrev LONGTEXT, p_Address LONGTEXT, p_Phone VARCHAR(200), p_Fax VARCHAR(200), p_Email VARCHAR(200), p_Website VARCHAR(200))
+BEGIN
+  INSERT INTO Contacts (CompanyName, Abbrev, Address, Phone, Fax, Email, Website) VALUES (p_CompanyName, p_Abbrev, p_Address, p_Phone, p_Fax, p_Email, p_Website);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS ContactId;
+END //
+
+CREATE PROCEDURE Contacts_delete(p_ContactId INT)
+BEGIN
+  DELETE FROM Contacts WHERE ContactId = p_ContactId;
+END //
+
+CREATE PROCEDURE Contacts_update(p_ContactId INT, p_CompanyName LONGTEXT, p_Abbrev LONGTEXT, p_Address LONGTEXT, p_Phone VARCHAR(200), p_Fax VARCHAR(200), p_Email VARCHAR(200), p_Website VARCHAR(200))
+BEGIN
+  UPDATE Contacts SET CompanyName = p_CompanyName, Abbrev = p_Abbrev, Address = p_Address, Phone = p_Phone, Fax = p_Fax, Email = p_Email, Website = p_Website
+    WHERE ContactId = p_ContactId;
+END //
+
+CREATE PROCEDURE Counts_add(p_Visited BIGINT)
+BEGIN
+  INSERT INTO Counts (Visited) VALUES (p_Visited);
+  SELECT CAST(LAST_INSERT_ID() AS INT) AS Id;
+END //
+
+CREATE PROCEDURE Counts_delete(p_Id INT)
+BEGIN
+  DELETE FROM Counts WHERE Id = p_Id;
+END //
+
+CREATE PROCEDURE Counts_update(p_Id INT, p_Visited BIGINT)
+BEGIN
+  UPDATE Counts SET Visited = p_Visited
+    WHERE Id = p_Id;
+END //
+
+CREATE PROCEDURE SentMails_delete(p_SendmailId INT)
+BEGIN
+  DELETE FROM SentMails WHERE SendmailId = p_SendmailId;
+END //
+
 DELIMITER ;
